@@ -404,4 +404,113 @@ namespace WifiTelemetry
         [JsonIgnore]
         WIFI_TEL_TECHNOLOGY_MAX
     }
+
+    /// <summary>
+    /// Enum values to denote connection type
+    /// </summary>
+    public enum WIFI_TEL_CONNECTION_TYPE : uint
+    {
+        [FieldName(Name = "Primary BSS")]
+        WIFI_TEL_CONNECTION_TYPE_PRIMARY_BSS,
+
+        [FieldName(Name = "Secondary BSS")]
+        WIFI_TEL_CONNECTION_TYPE_SECONDARY_BSS,
+
+        [FieldName(Name = "Primary MLD BSS")]
+        WIFI_TEL_CONNECTION_TYPE_PRIMARY_MLD_BSS,
+
+        [FieldName(Name = "Secondary MLD BSS")]
+        WIFI_TEL_CONNECTION_TYPE_SECONDARY_MLD_BSS,
+
+        [JsonIgnore]
+        WIFI_TEL_CONNECTION_TYPE_MAX
+    }
+
+    /// <summary>
+    /// Enum values to denote the trigger of a connection
+    /// </summary>
+    public enum WIFI_TEL_CONNECTION_TRIGGER_TYPE : uint
+    {
+        [FieldName(Name = "New Connection")]
+        WIFI_TEL_CONNECTION_TRIGGER_NEW_CONNECTION,
+
+        [FieldName(Name = "Roaming")]
+        WIFI_TEL_CONNECTION_TRIGGER_ROAMING,
+
+        [JsonIgnore]
+        WIFI_TEL_CONNECTION_TRIGGER_MAX
+    }
+
+    /// <summary>
+    /// Enum values to denote band type
+    /// </summary>
+    public enum WIFI_TEL_BAND_TYPE : uint
+    {
+        [FieldName(Name = "2.4 GHz")]
+        WIFI_TEL_BAND_2_4_GHZ,
+
+        [FieldName(Name = "5 GHz")]
+        WIFI_TEL_BAND_5_GHZ,
+
+        [FieldName(Name = "6 GHz")]
+        WIFI_TEL_BAND_6_GHZ,
+
+        [JsonIgnore]
+        WIFI_TEL_BAND_MAX
+    }
+
+    /// <summary>
+    /// Enum values to denote the reason of a connection failure, in raw versions before 4.0
+    /// </summary>
+    public enum WIFI_TEL_CNCT_FAILURE_REASON_TYPE : uint
+    {
+        [FieldName(Name = "Unknown")]
+        WIFI_TEL_CNCT_FAILURE_REASON_UNKNOWN,
+
+        [FieldName(Name = "Authentication Failure")]
+        WIFI_TEL_CNCT_FAILURE_REASON_AUTH,
+
+        [FieldName(Name = "Association Failure")]
+        WIFI_TEL_CNCT_FAILURE_REASON_ASSOC,
+
+        [FieldName(Name = "4-Way Handshake Failure")]
+        WIFI_TEL_CNCT_FAILURE_REASON_4WAY_HANDSHAKE,
+
+        [FieldName(Name = "Disassociation or Deauthentication Received")]
+        WIFI_TEL_CNCT_FAILURE_REASON_DISCONNECTED,
+
+        [JsonIgnore]
+        WIFI_TEL_CNCT_FAILURE_REASON_MAX
+    }
+
+    /// <summary>
+    /// Enum values to denote the reason of a connection failure, from raw version 4.0: a timeout,
+    /// which the retry counters record, is told from a rejection, which the response frames hold
+    /// </summary>
+    public enum WIFI_TEL_CNCT_FAILURE_REASON_TYPE_VER_2 : uint
+    {
+        [FieldName(Name = "Unknown")]
+        WIFI_TEL_CNCT_FAILURE_REASON_VER_2_UNKNOWN,
+
+        [FieldName(Name = "Authentication Timeout")]
+        WIFI_TEL_CNCT_FAILURE_REASON_VER_2_AUTH_TIMEOUT,
+
+        [FieldName(Name = "Authentication Rejected")]
+        WIFI_TEL_CNCT_FAILURE_REASON_VER_2_AUTH_REJECTED,
+
+        [FieldName(Name = "Association Timeout")]
+        WIFI_TEL_CNCT_FAILURE_REASON_VER_2_ASSOC_TIMEOUT,
+
+        [FieldName(Name = "Association Rejected")]
+        WIFI_TEL_CNCT_FAILURE_REASON_VER_2_ASSOC_REJECTED,
+
+        [FieldName(Name = "4-Way Handshake Failure")]
+        WIFI_TEL_CNCT_FAILURE_REASON_VER_2_4WAY_HANDSHAKE,
+
+        [FieldName(Name = "Disassociation or Deauthentication Received")]
+        WIFI_TEL_CNCT_FAILURE_REASON_VER_2_DISCONNECTED,
+
+        [JsonIgnore]
+        WIFI_TEL_CNCT_FAILURE_REASON_VER_2_MAX
+    }
 }

@@ -11,7 +11,7 @@ using ICA.Entity.Api.Json.Converters.MacAddress;
 using ICA.Entity.Api.Json.Converters.Field;
 using System.ComponentModel;
 using ICA.Entity.Api.Json.Converters.String;
-using ICA.Entity.Api.Json.Converters.StructArrayByteToString;
+using WifiTelemetry._5ed939caf51149a58f3e090e1b48e8a3;
 
 namespace WifiTelemetry
 {

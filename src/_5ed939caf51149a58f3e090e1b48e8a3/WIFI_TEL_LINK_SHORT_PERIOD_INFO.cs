@@ -10,7 +10,6 @@ using System.Text;
 using ICA.Entity.Api.Json.Attributes.Arrays;
 using ICA.Entity.Api.Json.Attributes.PII;
 using ICA.Entity.Api.Json.Attributes.Versioning;
-using ICA.Entity.Api.Json.Converters.Eventing;
 using ICA.Entity.Api.Json.Converters.Arrays;
 using ICA.Entity.Api.Json.Converters.Field;
 using ICA.Entity.Api.Json.Converters.MacAddress;

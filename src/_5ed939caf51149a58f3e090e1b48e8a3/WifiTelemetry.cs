@@ -1,11 +1,6 @@
 using System.Text.Json.Serialization;
-using ICA.Entity.Api.Json.Attributes.Client;
 using ICA.Entity.Api.Json.Attributes.Enum;
-using ICA.Entity.Api.Json.Attributes.Event;
 using ICA.Entity.Api.Json.Attributes.Field;
-using ICA.Entity.Api.Json.Attributes.Resource;
-using ICA.Entity.Api.Json.Attributes.Schema;
-using ICA.Entity.Api.Json.Attributes.Struct;
 using System;
 using System.Linq;
 using System.Text.Json;
