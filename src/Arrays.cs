@@ -2,10 +2,9 @@ using System.Runtime.InteropServices;
 
 namespace WifiTelemetry
 {
-    /// <summary>
-    /// Holders of the semi-dynamic arrays of WIFI_TEL_EVENT_CONNECTION_FAILED_DATA: a fixed slot of
-    /// which the first count elements are in use.
-    /// </summary>
+    // Holders of the semi-dynamic arrays of WIFI_TEL_EVENT_CONNECTION_FAILED_DATA: a fixed slot of
+    // which the first count elements are in use.
+
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
     public struct disconnectionFrame_943249c67371492791775fb756271b5e
     {
