@@ -224,7 +224,7 @@ namespace WifiTelemetry._5ed939caf51149a58f3e090e1b48e8a3
         WIFI_TEL_HISTO_BIN_FREQ_ERR_4_TO_5,
         [FieldRange(From = 2, To = 3)]
         WIFI_TEL_HISTO_BIN_FREQ_ERR_2_TO_3,
-        [FieldRange(From = 0, To = 2)]
+        [FieldRange(From = 0, To = 1)]
         WIFI_TEL_HISTO_BIN_FREQ_ERR_0_TO_2,
         /// <summary>
         /// With 24 bins declared, this sentinel has the value 24.
@@ -267,12 +267,12 @@ namespace WifiTelemetry._5ed939caf51149a58f3e090e1b48e8a3
     public enum WIFI_TEL_HISTO_BIN_DTS_TYPE : uint
     {
         /// <summary>
-        /// The identifier here is INVALID rather than a range name. Its bounds, -273 to -41, are
-        /// read as decimal because leading zeros don't make a C# literal octal.
+        /// The identifier here is INVALID rather than a range name. Its bounds, -273 to -101, lie
+        /// below every valid bin.
         /// </summary>
-        [FieldRange(From = -273, To = -041)]
+        [FieldRange(From = -273, To = -101)]
         WIFI_TEL_HISTO_BIN_DTS_INVALID,
-        [FieldRange(From = -100, To = -039)]
+        [FieldRange(From = -100, To = -041)]
         WIFI_TEL_HISTO_BIN_DTS_MINUS_100_TO_MINUS_39,
         [FieldRange(From = -040, To = -036)]
         WIFI_TEL_HISTO_BIN_DTS_MINUS_40_TO_MINUS_36,

@@ -128,7 +128,9 @@ namespace WifiTelemetry.Tests
                 writer.Write(total * 100);
             }
             Histogram(writer, 48, 9, 7); // dtsValueCountAntTopRadio1: bin "-5 to -1"
-            for (int histogram = 1; histogram < 8; histogram++)
+            Histogram(writer, 48, 0, 1); // dtsValueCountAntARadio1: bin "-273 to -101"
+            Histogram(writer, 48, 1, 2); // dtsValueCountAntBRadio1: bin "-100 to -41"
+            for (int histogram = 3; histogram < 8; histogram++)
             {
                 Histogram(writer, 48);
             }
@@ -177,6 +179,8 @@ namespace WifiTelemetry.Tests
             Assert.Equal(300, json.GetProperty("Tx MPDU Frames Sum").GetInt32());
             Assert.Equal(1000, json.GetProperty("Rx Disassociation Frames Counter").GetInt32());
             Assert.Equal("[{\"DTS\":\"-5 to -1\",\"Count\":7}]", json.GetProperty("Radio1 Top DTS Histogram").GetRawText());
+            Assert.Equal("[{\"DTS\":\"-273 to -101\",\"Count\":1}]", json.GetProperty("Radio1 Antenna A DTS Histogram").GetRawText());
+            Assert.Equal("[{\"DTS\":\"-100 to -41\",\"Count\":2}]", json.GetProperty("Radio1 Antenna B DTS Histogram").GetRawText());
             Assert.Equal("[]", json.GetProperty("Radio2 PMIC DTS Histogram").GetRawText());
             JsonElement link = Assert.Single(json.GetProperty("Link Information").EnumerateArray());
             Assert.Equal("A0:B1:C2:D3:E4:00", link.GetProperty("BSSID").GetString());
@@ -218,7 +222,7 @@ namespace WifiTelemetry.Tests
                 Histogram(writer, 4);
                 Histogram(writer, 35);
                 Histogram(writer, 35);
-                Histogram(writer, 24);
+                Histogram(writer, 24, 23, 6); // deltaFreqErrCount: bin "0 to 1"
                 Histogram(writer, 41);
                 Histogram(writer, 41);
                 Histogram(writer, 16);
@@ -249,6 +253,7 @@ namespace WifiTelemetry.Tests
             Assert.Equal("[{\"RSSI\":\"-20 to -1\",\"Count\":4}]", json.GetProperty("Periodic RSSI A Beacon Histogram").GetRawText());
             Assert.Equal("[{\"BW\":\"80\",\"MCS\":\"9\",\"NSS\":\"2\",\"GI\":\"3.2\",\"Count\":5}]", json.GetProperty("Periodic Tx MPDUs per MCS Data Rate in Link Histogram").GetRawText());
             Assert.Equal("[{\"OFDM\":\"12\",\"Count\":3}]", json.GetProperty("Periodic Tx MPDUs per OFDM Rate in Link Histogram").GetRawText());
+            Assert.Equal("[{\"FREQ\":\"0 to 1\",\"Count\":6}]", json.GetProperty("Periodic Frequency Errors in Link Histogram").GetRawText());
         }
 
         [Fact]
