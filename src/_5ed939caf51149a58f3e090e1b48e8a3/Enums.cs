@@ -225,7 +225,7 @@ namespace WifiTelemetry._5ed939caf51149a58f3e090e1b48e8a3
         [FieldRange(From = 2, To = 3)]
         WIFI_TEL_HISTO_BIN_FREQ_ERR_2_TO_3,
         [FieldRange(From = 0, To = 1)]
-        WIFI_TEL_HISTO_BIN_FREQ_ERR_0_TO_2,
+        WIFI_TEL_HISTO_BIN_FREQ_ERR_0_TO_1,
         /// <summary>
         /// With 24 bins declared, this sentinel has the value 24.
         /// </summary>
@@ -273,7 +273,7 @@ namespace WifiTelemetry._5ed939caf51149a58f3e090e1b48e8a3
         [FieldRange(From = -273, To = -101)]
         WIFI_TEL_HISTO_BIN_DTS_INVALID,
         [FieldRange(From = -100, To = -041)]
-        WIFI_TEL_HISTO_BIN_DTS_MINUS_100_TO_MINUS_39,
+        WIFI_TEL_HISTO_BIN_DTS_MINUS_100_TO_MINUS_41,
         [FieldRange(From = -040, To = -036)]
         WIFI_TEL_HISTO_BIN_DTS_MINUS_40_TO_MINUS_36,
         [FieldRange(From = -035, To = -031)]

@@ -443,7 +443,7 @@ namespace WifiTelemetry._5ed939caf51149a58f3e090e1b48e8a3
         /// Ranging from 16384 to 20479
         /// </summary>
         [FieldRange(From=16384, To=20479)]
-        WIFI_TEL_HISTO_BIN_AVAIL_ADMISSION_CAPACITY_16384_TO_21389,
+        WIFI_TEL_HISTO_BIN_AVAIL_ADMISSION_CAPACITY_16384_TO_20479,
 
         /// <summary>
         /// Ranging from 20480 to 24575
