@@ -335,9 +335,9 @@ namespace WifiTelemetry._5ed939caf51149a58f3e090e1b48e8a3
 		/// </summary>
 		private readonly bool PrintMembers(StringBuilder builder)
 		{
-			builder.Append("selfMldMacAddr = ").Append((object)selfMldMacAddr);
-			builder.Append(", apMldMacAddress = ").Append((object)apMldMacAddress);
-			builder.Append(", ssidValue = ").Append((object)ssidValue);
+			builder.Append("selfMldMacAddr = ").Append(selfMldMacAddr);
+			builder.Append(", apMldMacAddress = ").Append(apMldMacAddress);
+			builder.Append(", ssidValue = ").Append(ssidValue);
 			builder.Append(", macType = ").Append(macType.ToString());
 			builder.Append(", totalPackets = ").Append(totalPackets.ToString());
 			builder.Append(", totalMsdus = ").Append(totalMsdus.ToString());
@@ -349,14 +349,14 @@ namespace WifiTelemetry._5ed939caf51149a58f3e090e1b48e8a3
 			builder.Append(", totalAssocResp = ").Append(totalAssocResp.ToString());
 			builder.Append(", totalRxDeAuth = ").Append(totalRxDeAuth.ToString());
 			builder.Append(", totalRxDisAssoc = ").Append(totalRxDisAssoc.ToString());
-			builder.Append(", dtsValueCountAntTopRadio1 = ").Append((object)dtsValueCountAntTopRadio1);
-			builder.Append(", dtsValueCountAntARadio1 = ").Append((object)dtsValueCountAntARadio1);
-			builder.Append(", dtsValueCountAntBRadio1 = ").Append((object)dtsValueCountAntBRadio1);
-			builder.Append(", dtsValueCountAntPmicRadio1 = ").Append((object)dtsValueCountAntPmicRadio1);
-			builder.Append(", dtsValueCountAntTopRadio2 = ").Append((object)dtsValueCountAntTopRadio2);
-			builder.Append(", dtsValueCountAntARadio2 = ").Append((object)dtsValueCountAntARadio2);
-			builder.Append(", dtsValueCountAntBRadio2 = ").Append((object)dtsValueCountAntBRadio2);
-			builder.Append(", dtsValueCountAntPmicRadio2 = ").Append((object)dtsValueCountAntPmicRadio2);
+			builder.Append(", dtsValueCountAntTopRadio1 = ").Append(dtsValueCountAntTopRadio1);
+			builder.Append(", dtsValueCountAntARadio1 = ").Append(dtsValueCountAntARadio1);
+			builder.Append(", dtsValueCountAntBRadio1 = ").Append(dtsValueCountAntBRadio1);
+			builder.Append(", dtsValueCountAntPmicRadio1 = ").Append(dtsValueCountAntPmicRadio1);
+			builder.Append(", dtsValueCountAntTopRadio2 = ").Append(dtsValueCountAntTopRadio2);
+			builder.Append(", dtsValueCountAntARadio2 = ").Append(dtsValueCountAntARadio2);
+			builder.Append(", dtsValueCountAntBRadio2 = ").Append(dtsValueCountAntBRadio2);
+			builder.Append(", dtsValueCountAntPmicRadio2 = ").Append(dtsValueCountAntPmicRadio2);
 			// Calls the nested struct's own ToString, so the per-link output depends on how that
 			// type formats itself.
 			builder.Append(", telemetryPerLinkStatistics = ").Append(telemetryPerLinkStatistics.ToString());
